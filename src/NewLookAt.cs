@@ -15,8 +15,8 @@ public class NewLookAt : MonoBehaviour
         Vector3 targetDir = this.targetObj.position - transform.position;
         MonoBehaviour.print(Vector3.Dot(forward, targetDir));
         // targetDir is not normalized, so the dot product is the target's distance along forward.
-        // Any target under 12 units ahead passes this test, including targets behind the object.
-        if ((Vector3.Dot(forward, targetDir) < 12) && (Vector3.Distance(this.targetObj.position, transform.position) < this.range))
+        // Only targets ahead of the object pass this test.
+        if ((Vector3.Dot(forward, targetDir) > 0) && (Vector3.Distance(this.targetObj.position, transform.position) < this.range))
         {
             // Snaps at once, with no easing.
             transform.LookAt(this.targetObj);
