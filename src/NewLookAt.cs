@@ -12,7 +12,7 @@ public class NewLookAt : MonoBehaviour
     {
         Vector3 forward = transform.TransformDirection(Vector3.forward);
         Vector3 targetDir = this.targetObj.position - transform.position;
-        MonoBehaviour.print(Vector3.Dot(forward, targetDir));
+        print(Vector3.Dot(forward, targetDir));
         // targetDir is not normalized, so the dot product is the target's distance along forward.
         // Only targets ahead of the object pass this test.
         if ((Vector3.Dot(forward, targetDir) > 0) && (Vector3.Distance(this.targetObj.position, transform.position) < this.range))
